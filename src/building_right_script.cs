@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
 /// <summary>
-/// Back button on a grass explanation screen; scene 1 is the index every right answer also loads.
+/// Button on the building right-answer screen, 11; scene 1 is the index every right answer also loads.
 /// </summary>
 public class building_right_script : MonoBehaviour {
     public Button myButton;

@@ -40,8 +40,8 @@ public class yeetscript : MonoBehaviour {
 
     void flowerQuestion()
     {
-        // Questions sit at even indices 2 to 10 with their explanation right after; grass and sky
-        // break this.
+        // Questions sit at even indices 2 to 10 with their explanation right after; building, grass
+        // and sky break this.
         SceneManager.LoadScene(2);
     }
     void energyQuestion()
